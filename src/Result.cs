@@ -3,7 +3,7 @@ namespace Evbera.AutoStar.TuneFirstOrderAberrations
     using Evbera.AutoStar.Common.Types;
 
     /// <summary>
-    /// Summary: This class contains the robustness level of the quad-stigmators.
+    /// This class contains the robustness level of the quad-stigmators.
     /// </summary>
     public class Result
     {

@@ -6,7 +6,6 @@ namespace Evbera.AutoStar.TuneFirstOrderAberrations
     public class Settings
     {
         /// <summary>
-        /// Summary:
         /// Specifies the dwell time that will be used for scanning/acquisition.
         /// The more signal to noise the detector can detect and the better the diagram, the more reliable is the functionality.
         /// </summary>
@@ -19,7 +18,6 @@ namespace Evbera.AutoStar.TuneFirstOrderAberrations
         }
 
         /// <summary>
-        /// Summary:
         /// If <see cref="Settings.DwellTime"/> is too low or too high you may enable an adaptation of this value.
         /// Enable this functionality with <c>true</c> and let the system adapt the <see cref="Settings.DwellTime"/> or disable with <c>false</c> and let the <see cref="Settings.DwellTime"/> as it is.
         /// </summary>
@@ -32,7 +30,6 @@ namespace Evbera.AutoStar.TuneFirstOrderAberrations
         }
 
         /// <summary>
-        /// Summary:
         /// Enabling or Disabling of optional second phase of correction of A1 Aberrations.
         /// A setting with <c>true</c> will lead to a double correction of A1 Aberrations.
         /// This may lead to more precision.
@@ -46,7 +43,6 @@ namespace Evbera.AutoStar.TuneFirstOrderAberrations
         }
 
         /// <summary>
-        /// Summary.
         /// If A1 is too small or to large you may change this.
         /// The setting increases or decreases the noise of Fourier analysis.
         /// Higher values will lead to more reliability but some very small correction can't be detected.
@@ -59,7 +55,6 @@ namespace Evbera.AutoStar.TuneFirstOrderAberrations
         }
 
         /// <summary>
-        /// Summary.
         /// If A1 is too small or to large you may change this.
         /// The setting increases or decreases the noise of Fourier analysis.
         /// Higher values will lead to more reliability but some very small correction can't be detected.
@@ -73,7 +68,6 @@ namespace Evbera.AutoStar.TuneFirstOrderAberrations
         }
 
         /// <summary>
-        /// Summary:
         /// Each image is scanned with a high resolution (see <see cref="Settings.HrPixelSize"/>).
         /// Scan areas with (see <see cref="Settings.CutoffFrequencyInMeters"/>) are averaged.
         /// All other information is dropped.
@@ -89,7 +83,6 @@ namespace Evbera.AutoStar.TuneFirstOrderAberrations
         }
 
         /// <summary>
-        /// Summary:
         /// This setting is the distance between each red cross on the sample.
         /// For internal purpose you may specify it in pixels (see <see cref="Settings.SpecifyCutoffFrequencyInPixels"/> to decide)
         /// </summary>
@@ -102,7 +95,6 @@ namespace Evbera.AutoStar.TuneFirstOrderAberrations
         }
 
         /// <summary>
-        /// Summary:
         /// This setting is the distance between each red cross on the sample.
         /// To get a reliable result all of the Object has to fit in one cross and not be interfered by other specimens.
         /// </summary>
@@ -115,7 +107,6 @@ namespace Evbera.AutoStar.TuneFirstOrderAberrations
         }
 
         /// <summary>
-        /// Summary:
         /// Decide how the cutoff frequency will be set in scan algorithms, which need that.
         /// If set to <c>false</c> the cutoff frequency will be calculated from the distance between the sample image borders (<see cref="Settings.CutoffFrequencyInMeters"/>).
         /// If set to <c>true</c> (for internal purposes) the value is higher priority specified with <see cref="Settings.CutoffFrequencyInPixels"/>.
